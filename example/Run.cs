@@ -1,0 +1,3 @@
+#:project ../src
+StoredProcedures.InvalidTimeSpanEx();
+StoredProcedures.DoSort();
