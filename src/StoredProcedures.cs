@@ -25,7 +25,7 @@ public class StoredProcedures
     [Microsoft.SqlServer.Server.SqlProcedure]
     public static void DoSort()
     {
-        var sheep1 = string.Concat('\u0219', '\u021B', 'a');
+        var sheep1 = "\u0219\u021Ba";
         var sheep2 = "a";
         // The result depends on the current culture, so the reported order can differ between
         // server locales.
